@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace RBRSM
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class SetupProperties : System.Windows.Forms.Form
 	{
 		internal virtual Button btnResetToDefaults {
@@ -24,6 +23,78 @@ namespace RBRSM
 				btnResetToDefaults = _btnResetToDefaults;
 				if (btnResetToDefaults != null) {
 					btnResetToDefaults.Click += value2;
+				}
+			}
+		}
+		internal virtual Button btnOK {
+			get {
+				return _btnOK;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler value2 = btnOK_Click;
+				Button btnOK = _btnOK;
+				if (btnOK != null) {
+					btnOK.Click -= value2;
+				}
+				_btnOK = value;
+				btnOK = _btnOK;
+				if (btnOK != null) {
+					btnOK.Click += value2;
+				}
+			}
+		}
+		internal virtual Button btnApply {
+			get {
+				return _btnApply;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler value2 = btnApply_Click;
+				Button btnApply = _btnApply;
+				if (btnApply != null) {
+					btnApply.Click -= value2;
+				}
+				_btnApply = value;
+				btnApply = _btnApply;
+				if (btnApply != null) {
+					btnApply.Click += value2;
+				}
+			}
+		}
+		internal virtual Button btnCancel {
+			get {
+				return _btnCancel;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler value2 = btnCancel_Click;
+				Button btnCancel = _btnCancel;
+				if (btnCancel != null) {
+					btnCancel.Click -= value2;
+				}
+				_btnCancel = value;
+				btnCancel = _btnCancel;
+				if (btnCancel != null) {
+					btnCancel.Click += value2;
+				}
+			}
+		}
+		internal virtual Button btnResetInvalid {
+			get {
+				return _btnResetInvalid;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler value2 = btnResetInvalid_Click;
+				Button btnResetInvalid = _btnResetInvalid;
+				if (btnResetInvalid != null) {
+					btnResetInvalid.Click -= value2;
+				}
+				_btnResetInvalid = value;
+				btnResetInvalid = _btnResetInvalid;
+				if (btnResetInvalid != null) {
+					btnResetInvalid.Click += value2;
 				}
 			}
 		}

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Rbr.CarSetup;
-using Rbr.RbrSp;
-using Rbr.UserInterface;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -387,6 +385,391 @@ namespace RBRSM
 			get { return this._fldHandbrakePercentage_NGP; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { this._fldHandbrakePercentage_NGP = value; }
+		}
+
+		internal virtual ComboBox cbPhysics
+		{
+			get { return this._cbPhysics; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._cbPhysics = value; }
+		}
+
+		internal virtual ComboBox cbSurface
+		{
+			get { return this._cbSurface; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._cbSurface = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBBumpHighSpeedBreak
+		{
+			get { return this._fldSDLBBumpHighSpeedBreak; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBBumpHighSpeedBreak = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBDampingBump
+		{
+			get { return this._fldSDLBDampingBump; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBDampingBump = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBDampingBumpHighSpeed
+		{
+			get { return this._fldSDLBDampingBumpHighSpeed; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBDampingBumpHighSpeed = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBHelperSpringLength
+		{
+			get { return this._fldSDLBHelperSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBHelperSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBHelperSpringStiffness
+		{
+			get { return this._fldSDLBHelperSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBHelperSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBSpringLength
+		{
+			get { return this._fldSDLBSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLBSpringStiffness
+		{
+			get { return this._fldSDLBSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLBSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFBumpHighSpeedBreak
+		{
+			get { return this._fldSDLFBumpHighSpeedBreak; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFBumpHighSpeedBreak = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFDampingBump
+		{
+			get { return this._fldSDLFDampingBump; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFDampingBump = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFDampingBumpHighSpeed
+		{
+			get { return this._fldSDLFDampingBumpHighSpeed; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFDampingBumpHighSpeed = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFDampingRebound
+		{
+			get { return this._fldSDLFDampingRebound; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFDampingRebound = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFHelperSpringLength
+		{
+			get { return this._fldSDLFHelperSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFHelperSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFHelperSpringStiffness
+		{
+			get { return this._fldSDLFHelperSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFHelperSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFSpringLength
+		{
+			get { return this._fldSDLFSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDLFSpringStiffness
+		{
+			get { return this._fldSDLFSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDLFSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBBumpHighSpeedBreak
+		{
+			get { return this._fldSDRBBumpHighSpeedBreak; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBBumpHighSpeedBreak = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBDampingBump
+		{
+			get { return this._fldSDRBDampingBump; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBDampingBump = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBDampingBumpHighSpeed
+		{
+			get { return this._fldSDRBDampingBumpHighSpeed; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBDampingBumpHighSpeed = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBDampingRebound
+		{
+			get { return this._fldSDRBDampingRebound; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBDampingRebound = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBHelperSpringLength
+		{
+			get { return this._fldSDRBHelperSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBHelperSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBHelperSpringStiffness
+		{
+			get { return this._fldSDRBHelperSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBHelperSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRBSpringStiffness
+		{
+			get { return this._fldSDRBSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRBSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFBumpHighSpeedBreak
+		{
+			get { return this._fldSDRFBumpHighSpeedBreak; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFBumpHighSpeedBreak = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFDampingBump
+		{
+			get { return this._fldSDRFDampingBump; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFDampingBump = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFDampingBumpHighSpeed
+		{
+			get { return this._fldSDRFDampingBumpHighSpeed; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFDampingBumpHighSpeed = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFDampingRebound
+		{
+			get { return this._fldSDRFDampingRebound; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFDampingRebound = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFHelperSpringLength
+		{
+			get { return this._fldSDRFHelperSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFHelperSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFHelperSpringStiffness
+		{
+			get { return this._fldSDRFHelperSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFHelperSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFSpringLength
+		{
+			get { return this._fldSDRFSpringLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFSpringLength = value; }
+		}
+
+		internal virtual NumericUpDown fldSDRFSpringStiffness
+		{
+			get { return this._fldSDRFSpringStiffness; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldSDRFSpringStiffness = value; }
+		}
+
+		internal virtual NumericUpDown fldWLBSteeringRodLength
+		{
+			get { return this._fldWLBSteeringRodLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLBSteeringRodLength = value; }
+		}
+
+		internal virtual NumericUpDown fldWLBStrutPlatformHeight
+		{
+			get { return this._fldWLBStrutPlatformHeight; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLBStrutPlatformHeight = value; }
+		}
+
+		internal virtual NumericUpDown fldWLBWheelAxisInclination
+		{
+			get { return this._fldWLBWheelAxisInclination; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLBWheelAxisInclination = value; }
+		}
+
+		internal virtual NumericUpDown fldWLFSteeringRodLength
+		{
+			get { return this._fldWLFSteeringRodLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLFSteeringRodLength = value; }
+		}
+
+		internal virtual NumericUpDown fldWLFStrutPlatformHeight
+		{
+			get { return this._fldWLFStrutPlatformHeight; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLFStrutPlatformHeight = value; }
+		}
+
+		internal virtual NumericUpDown fldWLFTopMountSlot
+		{
+			get { return this._fldWLFTopMountSlot; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLFTopMountSlot = value; }
+		}
+
+		internal virtual NumericUpDown fldWLFWheelAxisInclination
+		{
+			get { return this._fldWLFWheelAxisInclination; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWLFWheelAxisInclination = value; }
+		}
+
+		internal virtual NumericUpDown fldWRBSteeringRodLength
+		{
+			get { return this._fldWRBSteeringRodLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRBSteeringRodLength = value; }
+		}
+
+		internal virtual NumericUpDown fldWRBStrutPlatformHeight
+		{
+			get { return this._fldWRBStrutPlatformHeight; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRBStrutPlatformHeight = value; }
+		}
+
+		internal virtual NumericUpDown fldWRBWheelAxisInclination
+		{
+			get { return this._fldWRBWheelAxisInclination; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRBWheelAxisInclination = value; }
+		}
+
+		internal virtual NumericUpDown fldWRFSteeringRodLength
+		{
+			get { return this._fldWRFSteeringRodLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRFSteeringRodLength = value; }
+		}
+
+		internal virtual NumericUpDown fldWRFStrutPlatformHeight
+		{
+			get { return this._fldWRFStrutPlatformHeight; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRFStrutPlatformHeight = value; }
+		}
+
+		internal virtual NumericUpDown fldWRFTopMountSlot
+		{
+			get { return this._fldWRFTopMountSlot; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRFTopMountSlot = value; }
+		}
+
+		internal virtual NumericUpDown fldWRFWheelAxisInclination
+		{
+			get { return this._fldWRFWheelAxisInclination; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._fldWRFWheelAxisInclination = value; }
+		}
+
+		internal virtual TextBox tbSDLBHsMinLength
+		{
+			get { return this._tbSDLBHsMinLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbSDLBHsMinLength = value; }
+		}
+
+		internal virtual TextBox tbSDRBHsMinLength
+		{
+			get { return this._tbSDRBHsMinLength; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbSDRBHsMinLength = value; }
+		}
+
+		internal virtual TextBox tbWLBCamber
+		{
+			get { return this._tbWLBCamber; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbWLBCamber = value; }
+		}
+
+		internal virtual TextBox tbWLBRideHeight
+		{
+			get { return this._tbWLBRideHeight; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbWLBRideHeight = value; }
+		}
+
+		internal virtual TextBox tbWLBToe
+		{
+			get { return this._tbWLBToe; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbWLBToe = value; }
+		}
+
+		internal virtual TextBox tbWRBCamber
+		{
+			get { return this._tbWRBCamber; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbWRBCamber = value; }
+		}
+
+		internal virtual TextBox tbWRBRideHeight
+		{
+			get { return this._tbWRBRideHeight; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbWRBRideHeight = value; }
+		}
+
+		internal virtual TextBox tbWRBToe
+		{
+			get { return this._tbWRBToe; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._tbWRBToe = value; }
+		}
+
+		internal virtual ToolTip toolTip
+		{
+			get { return this._toolTip; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { this._toolTip = value; }
 		}
 
 		#endregion 

@@ -172,7 +172,7 @@ namespace RBRSM
             bool result;
             SetupMetaData.RBRSurface surface = (SetupMetaData.RBRSurface)checked(cbSurface.SelectedIndex + 1);
             string filePath;
-            if (surface != SetupMetaData.RBRSurface.UNKNOWN)
+            if (surface != SetupMetaData.RBRSurface.Undefined)
             {
                 filePath = Path.Combine(tbPhysicsFolder.Text, string.Format("r_{0}.lsp", surface.ToString()));
                 m_CarPhysics = new CarPhysics();
@@ -280,7 +280,7 @@ namespace RBRSM
             tbDescription.Text = m_MetaData.Description;
             cbSymmetricalEditing.Checked = m_MetaData.SymmetricalEditing;
             tbPhysicsFolder.Text = Conversions.ToString(Interaction.IIf(m_MetaData.PhysicsFolder.Length == 0, m_userSettings.GetValue("PhysicsFolder", ""), m_MetaData.PhysicsFolder));
-            cbSurface.SelectedIndex = Conversions.ToInteger(Interaction.IIf(m_MetaData.Surface != SetupMetaData.RBRSurface.UNKNOWN, checked((int)m_MetaData.Surface - 1), 0));
+            cbSurface.SelectedIndex = Conversions.ToInteger(Interaction.IIf(m_MetaData.Surface != SetupMetaData.RBRSurface.Undefined, checked((int)m_MetaData.Surface - 1), 0));
             rbPhysicsLoaded.Checked = !m_MetaData.PhysicsLoaded;
             rbPhysicsLoaded.PerformClick();
             tbDescription.TextChanged += new EventHandler(fld_Changed);
