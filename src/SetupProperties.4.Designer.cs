@@ -43,7 +43,7 @@ namespace RBRSM
         {
             m_SymmetricalControls.Enabled = false;
             LoadControls(this.Controls);
-            m_SymmetricalControls.Enabled = true;
+            m_SymmetricalControls.Enabled = cbSymmetricalEditing.Checked;
             btnOK.Enabled = OKEnabled;
             btnApply.Enabled = OKEnabled;
         }
