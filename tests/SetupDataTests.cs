@@ -41,11 +41,11 @@ namespace RBRSM.Tests
         [Fact]
         public void ReadingAMissingFileFailsWithAMessage()
         {
-            int[] answered = TestFiles.AnswerModal(DialogResult.OK);
+            ModalAnswer answered = TestFiles.AnswerModal(DialogResult.OK);
             SetupData setup = new SetupData();
             Assert.False(setup.ReadFile(Path.Combine(Path.GetTempPath(), "no-such-setup.lsp")));
-            Assert.Equal(1, answered[0]);
-            Assert.Equal(0, setup.Count);
+            Assert.Equal(1, answered.Count);
+            Assert.Empty(setup);
         }
     }
 }

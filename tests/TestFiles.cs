@@ -39,28 +39,41 @@ namespace RBRSM.Tests
         }
 
         /// <summary>
-        /// Answers the next modal form (a message box) with the given result, from a timer; the
-        /// count of forms answered is in the returned counter.
+        /// Answers the next modal form (a message box) with the given result from a timer, after
+        /// the given delay; Count tells how many forms were answered.
         /// </summary>
-        public static int[] AnswerModal(DialogResult result)
+        public static ModalAnswer AnswerModal(DialogResult result, int delay = 100)
         {
-            int[] answered = new int[1];
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
+            return new ModalAnswer(result, delay);
+        }
+    }
+
+    internal class ModalAnswer
+    {
+        public int Count;
+        private Timer m_Timer = new Timer();
+
+        public ModalAnswer(DialogResult result, int delay)
+        {
+            m_Timer.Interval = delay;
+            m_Timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     if (f.Modal)
                     {
-                        answered[0]++;
+                        Count++;
                         f.DialogResult = result;
-                        timer.Stop();
+                        m_Timer.Stop();
                     }
                 }
             };
-            timer.Start();
-            return answered;
+            m_Timer.Start();
+        }
+
+        public void Stop()
+        {
+            m_Timer.Stop();
         }
     }
 }

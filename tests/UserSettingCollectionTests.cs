@@ -29,7 +29,7 @@ namespace RBRSM.Tests
             settings.SetValue("Top", 5);
             settings.Write();
             UserSettingCollection read = new UserSettingCollection("RBRSMTestVersion", 2).Read();
-            Assert.Equal(0, read.Count);
+            Assert.Empty(read);
             Assert.Equal(-1, read.GetValue("Top", -1));
         }
     }
