@@ -12,10 +12,10 @@ namespace RBRSM.Tests
         }
 
         [Fact]
-        public void CopyFromCopiesTheSharedKeysAndMarksThemChanged()
+        public void CopyFromCopiesOnlyTheSharedKeysAndMarksChanges()
         {
             SetupData defaults = Read(TestFiles.DefaultSetup);
-            string edited = TestFiles.CopyOfSetup(System.IO.File.ReadAllText(TestFiles.DefaultSetup).Replace("MaxSteeringLock 0.5", "MaxSteeringLock 0.4"));
+            string edited = TestFiles.CopyOfSetup(System.IO.File.ReadAllText(TestFiles.DefaultSetup).Replace("MaxSteeringLock 0.5", "MaxSteeringLock 0.4").Replace("FrontRollBarStiffness 20000", "FrontRollBarStiffness 30000"));
             SetupData setup = Read(edited);
             Assert.Equal(144m, setup["fldMaxSteeringLock"].Value);
             Assert.False(setup.HasChanged);
@@ -23,6 +23,7 @@ namespace RBRSM.Tests
             defaults.Remove("fldFrontRollBarStiffness");
             setup.CopyFrom(defaults);
             Assert.Equal(180m, setup["fldMaxSteeringLock"].Value);
+            Assert.Equal(30m, setup["fldFrontRollBarStiffness"].Value);
             Assert.True(setup["fldMaxSteeringLock"].HasChanged);
             Assert.False(setup["fldRearRollBarStiffness"].HasChanged);
             Assert.True(setup.HasChanged);
