@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -9,36 +10,30 @@ namespace RBRSM.Tests
     public class I18nTests
     {
         [Fact]
-        public void TextsComeFromTheLanguageFileOrKeepTheirDefault()
+        public void TheWindowTakesItsTextsFromTheLanguageFileOrKeepsItsDefaults()
         {
             CultureInfo ui = Thread.CurrentThread.CurrentUICulture;
             string dir = Path.Combine(Path.GetDirectoryName(typeof(I18n).Assembly.Location), "Languages");
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "is.ini"), "[Strings]\nbrowse=Foliumi...\n[Window]\nbtnGo=Iru\nbtnGo.ToolTip=Iru nun\nWindow=Fenestro\n");
+            File.WriteAllText(Path.Combine(dir, "is.ini"), "[Strings]\n; browse=not this\nbrowse=Leita...\nloadPhysics=Hlada\n[SetupProperties]\nbtnOK=Gott\nbtnOK.ToolTip=Vista og loka\nSetupProperties=Uppsetning\n");
+            string path = TestFiles.CopyOfSetup();
             try
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("is");
-                Assert.Equal("Foliumi...", I18n.Instance().GetString("browse", "Browse..."));
-                Assert.Equal("Car", I18n.Instance().GetString("car", "Car"));
-
-                Form form = new Form();
-                form.Name = "Window";
-                Button go = new Button();
-                go.Name = "btnGo";
-                go.Text = "Go";
-                Panel panel = new Panel();
-                Button stay = new Button();
-                stay.Name = "btnStay";
-                stay.Text = "Stay";
-                panel.Controls.Add(go);
-                form.Controls.Add(panel);
-                form.Controls.Add(stay);
-                ToolTip tip = new ToolTip();
-                I18n.Instance().Localize(form, tip);
-                Assert.Equal("Fenestro", form.Text);
-                Assert.Equal("Iru", go.Text);
-                Assert.Equal("Iru nun", tip.GetToolTip(go));
-                Assert.Equal("Stay", stay.Text);
+                using (SetupProperties form = Program.CreateWindow(path))
+                {
+                    form.Show();
+                    ToolTip toolTip = (ToolTip)typeof(SetupProperties).GetField("_toolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    Button ok = (Button)form.Controls.Find("btnOK", true)[0];
+                    Assert.Equal("Uppsetning", form.Text);
+                    Assert.Equal("Gott", ok.Text);
+                    Assert.Equal("Vista og loka", toolTip.GetToolTip(ok));
+                    Assert.Equal("Cancel", form.Controls.Find("btnCancel", true)[0].Text);
+                    Assert.Equal("Hlada", form.Controls.Find("rbPhysicsLoaded", true)[0].Text);
+                    Assert.Equal("Leita...", ((ComboBox)form.Controls.Find("cbPhysics", true)[0]).Items[0]);
+                    Assert.Equal("Car 0 - Physics\\c_xsara", ((ComboBox)form.Controls.Find("cbPhysics", true)[0]).Items[1]);
+                    form.Close();
+                }
 
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fi");
                 Assert.Equal("Browse...", I18n.Instance().GetString("browse", "Browse..."));

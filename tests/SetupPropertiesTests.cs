@@ -220,12 +220,17 @@ namespace RBRSM.Tests
             Open(SetupWith("FrontRollBarStiffness 20000", "FrontRollBarStiffness 30000"));
             Nud("fldSDLBDampingBump").Value = 5m;
             LoadPhysics();
+            Get<CheckBox>("cbSymmetricalEditing").Checked = false;
             ModalAnswer answered = TestFiles.AnswerModal(DialogResult.OK);
             Click("btnResetToDefaults");
             Assert.Equal(1, answered.Count);
             Assert.Equal(20m, Nud("fldFrontRollBarStiffness").Value);
             Assert.Equal(3m, Nud("fldSDLBDampingBump").Value);
+            Assert.Equal(3m, Nud("fldSDRBDampingBump").Value);
             Assert.True(Get<Button>("btnOK").Enabled);
+            // Symmetrical editing stays off after the reset.
+            Nud("fldSDLBDampingBump").Value = 4m;
+            Assert.Equal(3m, Nud("fldSDRBDampingBump").Value);
         }
 
         [Fact]
