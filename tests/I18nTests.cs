@@ -1,6 +1,5 @@
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -23,7 +22,7 @@ namespace RBRSM.Tests
                 using (SetupProperties form = Program.CreateWindow(path))
                 {
                     form.Show();
-                    ToolTip toolTip = (ToolTip)typeof(SetupProperties).GetField("_toolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    ToolTip toolTip = form.toolTip;
                     Button ok = (Button)form.Controls.Find("btnOK", true)[0];
                     Assert.Equal("Uppsetning", form.Text);
                     Assert.Equal("Gott", ok.Text);

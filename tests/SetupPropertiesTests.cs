@@ -182,7 +182,7 @@ namespace RBRSM.Tests
             LoadPhysics();
             Assert.True(Get<RadioButton>("rbPhysicsLoaded").Checked);
             Assert.False(Get<GroupBox>("gbCarPhysics").Enabled);
-            ToolTip toolTip = (ToolTip)typeof(SetupProperties).GetField("_toolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_Form);
+            ToolTip toolTip = m_Form.toolTip;
             string tip = toolTip.GetToolTip(Nud("fldFrontRollBarStiffness"));
             Assert.Equal(new[] { "Min: 5", "Default: 20", "Max: 40" }, tip.Split(new[] { "  " }, StringSplitOptions.RemoveEmptyEntries));
             Assert.Equal(System.Drawing.Color.Red, Nud("fldMaxSteeringLock").BackColor);
