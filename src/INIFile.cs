@@ -26,12 +26,11 @@ namespace RBRSM
 
             string SectionName = "";
             StringDictionary KeyValue = null;
+            StreamReader sr = null;
 
 			try {
                 string strFullPath = Path.GetFullPath(FilePath);
-                // The reader is only closed on success; an exception after this point leaves the
-                // file open until collected.
-                StreamReader sr = new StreamReader(FilePath);
+                sr = new StreamReader(FilePath);
 
                 string linha;
                 do
@@ -86,6 +85,7 @@ namespace RBRSM
             }
             catch (Exception ex) {
                 strError = ex.Message;
+                if (sr != null) { sr.Close(); }
             }
             // Returns an empty string on success, otherwise the exception message; sections read
             // before a failure stay in the collection.

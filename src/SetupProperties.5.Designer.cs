@@ -226,6 +226,7 @@ namespace RBRSM
 			if (!(Information.IsNothing(m_DefaultSetupData))) {
 				if (MessageBox.Show(I18n.Instance().GetString("invalidOverwritten", "All invalid values will be overwritten with the default values."), I18n.Instance().GetString("invalidToDefaults", "Reset Invalid To Defaults"), MessageBoxButtons.OKCancel) == DialogResult.OK) {
 					SaveMetaDataControls();
+					SaveControls(this.Controls);
 					bool buttonEnabled = btnOK.Enabled;
 					int resetCount = ResetInvalidControls(this.Controls);
 					LoadControls(buttonEnabled | (resetCount > 0));
@@ -312,6 +313,7 @@ namespace RBRSM
 							count++;
 							// reset it back
 							ValidateRadioButtonValue((GroupBox)ctl, true);
+							m_SetupData[ctl.Name].Value = GetRadioButtonValue((GroupBox)ctl, 0u);
 						}
 					}
 				}
@@ -334,6 +336,7 @@ namespace RBRSM
 				if (fd.ShowDialog() == DialogResult.OK) {
 					tbPhysicsFolder.Text = fd.SelectedPath;
 				}
+				fd.Dispose();
 			} else {
 				tbPhysicsFolder.Text = cb.Text.Substring(cb.Text.LastIndexOf("-") + 2);
 			}
@@ -387,7 +390,7 @@ namespace RBRSM
 				name = TagString.GetValue(nud.Tag.ToString(), "Range", "");
 
 				if (Operators.CompareString(name, "", false) != 0) {
-					result = m_CarPhysics[name + "Step"].DecimalPlaces;
+					result = m_CarPhysics[TransformKey(name, "Step")].DecimalPlaces;
 				}
 
 			}

@@ -67,6 +67,16 @@ namespace RBRSM.Tests
             return TestFiles.CopyOfSetup(text.Replace(from, to));
         }
 
+        /// <summary>The sample physics with the given ranges, as a car's folder for the surface beside the setup.</summary>
+        private static string PhysicsFolder(string setupPath, string surface, string ranges)
+        {
+            string folder = Path.Combine(Path.GetDirectoryName(setupPath), "c_" + surface.ToLower());
+            Directory.CreateDirectory(Path.Combine(folder, "Setups"));
+            File.WriteAllText(Path.Combine(folder, "r_" + surface + ".lsp"), ranges);
+            File.Copy(TestFiles.DefaultSetup, Path.Combine(folder, "Setups", "d_" + surface + ".lsp"));
+            return folder;
+        }
+
         public void Dispose()
         {
             m_Unexpected.Stop();
@@ -236,15 +246,25 @@ namespace RBRSM.Tests
         [Fact]
         public void ResetInvalidResetsOnlyTheValuesOutOfRange()
         {
-            string text = File.ReadAllText(TestFiles.DefaultSetup).Replace("MaxSteeringLock 0.5", "MaxSteeringLock 0.7").Replace("FrontRollBarStiffness 20000", "FrontRollBarStiffness 30000");
-            Open(TestFiles.CopyOfSetup(text));
-            LoadPhysics();
+            string text = File.ReadAllText(TestFiles.DefaultSetup).Replace("MaxSteeringLock 0.5", "MaxSteeringLock 0.7").Replace("FrontRollBarStiffness 20000", "FrontRollBarStiffness 30000").Replace("DropGearId 1", "DropGearId 2");
+            string path = TestFiles.CopyOfSetup(text);
+            // A car with two drop gears only, so the short one is out of range.
+            Open(path);
+            LoadPhysics(0, PhysicsFolder(path, "Gravel", File.ReadAllText(TestFiles.Ranges).Replace("DropGearIdMax 2", "DropGearIdMax 1")));
+            Assert.Equal(System.Drawing.Color.Red, Get<RadioButton>("rbShort").BackColor);
+            // An edit of a value in range is kept.
+            Get<CheckBox>("fldProgressiveBumpStops").Checked = true;
             ModalAnswer answered = TestFiles.AnswerModal(DialogResult.OK);
             Click("btnResetInvalid");
             Assert.Equal(1, answered.Count);
             Assert.Equal(180m, Nud("fldMaxSteeringLock").Value);
             Assert.NotEqual(System.Drawing.Color.Red, Nud("fldMaxSteeringLock").BackColor);
             Assert.Equal(30m, Nud("fldFrontRollBarStiffness").Value);
+            Assert.True(Get<RadioButton>("rbMedium").Checked);
+            Assert.True(Get<CheckBox>("fldProgressiveBumpStops").Checked);
+            Click("btnOK");
+            Assert.Contains("    DropGearId 1", Values(path));
+            Assert.Contains("    Features_NGP 1", Values(path));
         }
 
         [Fact]
@@ -252,10 +272,7 @@ namespace RBRSM.Tests
         {
             string path = TestFiles.CopyOfSetup();
             // The sample physics under another folder, as the car's physics for tarmac.
-            string folder = Path.Combine(Path.GetDirectoryName(path), "c_tarmac");
-            Directory.CreateDirectory(Path.Combine(folder, "Setups"));
-            File.Copy(TestFiles.Ranges, Path.Combine(folder, "r_Tarmac.lsp"));
-            File.Copy(TestFiles.DefaultSetup, Path.Combine(folder, "Setups", "d_Tarmac.lsp"));
+            string folder = PhysicsFolder(path, "Tarmac", File.ReadAllText(TestFiles.Ranges));
             Open(path);
             LoadPhysics(1, folder);
             Get<TextBox>("tbDescription").Text = "fast gravel";
