@@ -28,37 +28,37 @@ namespace RBRSM
             {
                 // Each item's Value is the stored number times the factor; 360 turns a lock stored
                 // in turns into degrees, so 0.5 shows as 180.
-                CBaseProxy value = m_carSetupProxy.getValue("Car");
-                Add(new SetupDataSingle(value, "MaxSteeringLock", 2, 360f), "");
-                Add(new SetupDataSingle(value, "FrontRollBarStiffness", 0, 0.001f), "");
-                Add(new SetupDataSingle(value, "RearRollBarStiffness", 0, 0.001f), "");
-                CBaseProxy value2 = m_carSetupProxy.getValue("Drive");
+                CBaseProxy car = m_carSetupProxy.getValue("Car");
+                Add(new SetupDataSingle(car, "MaxSteeringLock", 2, 360f), "");
+                Add(new SetupDataSingle(car, "FrontRollBarStiffness", 0, 0.001f), "");
+                Add(new SetupDataSingle(car, "RearRollBarStiffness", 0, 0.001f), "");
+                CBaseProxy drive = m_carSetupProxy.getValue("Drive");
                 // No factor given, so these torques appear exactly as stored (factor 1).
-                Add(new SetupDataSingle(value2, "CenterDiffMaxTorque", 0), "");
-                Add(new SetupDataSingle(value2, "FrontDiffMaxTorque", 0), "");
-                Add(new SetupDataSingle(value2, "RearDiffMaxTorque", 0), "");
-                Add(new SetupDataSingle(value2, "MaxBrakePressureFront", 0, 0.001f), "");
-                Add(new SetupDataSingle(value2, "MaxBrakePressureRear", 0, 0.001f), "");
+                Add(new SetupDataSingle(drive, "CenterDiffMaxTorque", 0), "");
+                Add(new SetupDataSingle(drive, "FrontDiffMaxTorque", 0), "");
+                Add(new SetupDataSingle(drive, "RearDiffMaxTorque", 0), "");
+                Add(new SetupDataSingle(drive, "MaxBrakePressureFront", 0, 0.001f), "");
+                Add(new SetupDataSingle(drive, "MaxBrakePressureRear", 0, 0.001f), "");
                 // The trailing true is the IsRequired flag passed through to SetupDataItem.
-                Add(new SetupDataUnsigned(value2, "DropGearId", 0, true), "");
-                Add(new SetupDataSingle(value2, "HighSpeedBreakReboundFront_NGP", 2), "");
-                Add(new SetupDataSingle(value2, "HighSpeedDampingReboundFront_NGP", 3, 0.001f), "");
-                Add(new SetupDataSingle(value2, "HighSpeedBreakReboundRear_NGP", 2), "");
-                Add(new SetupDataSingle(value2, "HighSpeedDampingReboundRear_NGP", 3, 0.001f), "");
-                Add(new SetupDataSingle(value2, "BumpStopStiffnessFront_NGP", 0, 0.001f), "");
-                Add(new SetupDataSingle(value2, "BumpStopDampingBumpFront_NGP", 3, 0.001f), "");
-                Add(new SetupDataSingle(value2, "BumpStopDampingReboundFront_NGP", 3, 0.001f), "");
-                Add(new SetupDataSingle(value2, "BumpStopStiffnessRear_NGP", 0, 0.001f), "");
-                Add(new SetupDataSingle(value2, "BumpStopDampingBumpRear_NGP", 3, 0.001f), "");
-                Add(new SetupDataSingle(value2, "BumpStopDampingReboundRear_NGP", 3, 0.001f), "");
+                Add(new SetupDataUnsigned(drive, "DropGearId", 0, true), "");
+                Add(new SetupDataSingle(drive, "HighSpeedBreakReboundFront_NGP", 2), "");
+                Add(new SetupDataSingle(drive, "HighSpeedDampingReboundFront_NGP", 3, 0.001f), "");
+                Add(new SetupDataSingle(drive, "HighSpeedBreakReboundRear_NGP", 2), "");
+                Add(new SetupDataSingle(drive, "HighSpeedDampingReboundRear_NGP", 3, 0.001f), "");
+                Add(new SetupDataSingle(drive, "BumpStopStiffnessFront_NGP", 0, 0.001f), "");
+                Add(new SetupDataSingle(drive, "BumpStopDampingBumpFront_NGP", 3, 0.001f), "");
+                Add(new SetupDataSingle(drive, "BumpStopDampingReboundFront_NGP", 3, 0.001f), "");
+                Add(new SetupDataSingle(drive, "BumpStopStiffnessRear_NGP", 0, 0.001f), "");
+                Add(new SetupDataSingle(drive, "BumpStopDampingBumpRear_NGP", 3, 0.001f), "");
+                Add(new SetupDataSingle(drive, "BumpStopDampingReboundRear_NGP", 3, 0.001f), "");
                 // A factor of 100 shows a stored fraction as a percentage, so 0.75 shows as 75.
-                Add(new SetupDataSingle(value2, "HandbrakePercentage_NGP", 2, 100f), "");
-                CBaseProxy value3 = m_carSetupProxy.getValue("Engine");
-                Add(new SetupDataUnsigned(value3, "Features_NGP", 0), "");
-                CBaseProxy value4 = m_carSetupProxy.getValue("VehicleControlUnit");
-                Add(new SetupDataSingle(value4, "CenterDiffHandbrakeRelease", 2, 100f), "");
-                Add(new SetupDataSingle(value4, "LeftFootBrakeThreshold", 2, 100f), "");
-                string[] array = new string[]
+                Add(new SetupDataSingle(drive, "HandbrakePercentage_NGP", 2, 100f), "");
+                CBaseProxy engine = m_carSetupProxy.getValue("Engine");
+                Add(new SetupDataUnsigned(engine, "Features_NGP", 0), "");
+                CBaseProxy vehicleControlUnit = m_carSetupProxy.getValue("VehicleControlUnit");
+                Add(new SetupDataSingle(vehicleControlUnit, "CenterDiffHandbrakeRelease", 2, 100f), "");
+                Add(new SetupDataSingle(vehicleControlUnit, "LeftFootBrakeThreshold", 2, 100f), "");
+                string[] maps = new string[]
                 {
                     "Center",
                     "LFCenter",
@@ -72,22 +72,22 @@ namespace RBRSM
                     {
                         // Point indices are zero-padded to two digits, so j = 3 builds names such
                         // as "FrontDiffThrottle_03".
-                        string text = string.Format("{0}", j).PadLeft(2, '0');
-                        Add(new SetupDataSingle(value4, string.Format("{0}DiffThrottle_{1}", array[i], text), 4, 100f), "");
-                        Add(new SetupDataSingle(value4, string.Format("{0}DiffBrake_{1}", array[i], text), 4, 100f), "");
+                        string point = string.Format("{0}", j).PadLeft(2, '0');
+                        Add(new SetupDataSingle(vehicleControlUnit, string.Format("{0}DiffThrottle_{1}", maps[i], point), 4, 100f), "");
+                        Add(new SetupDataSingle(vehicleControlUnit, string.Format("{0}DiffBrake_{1}", maps[i], point), 4, 100f), "");
                         // A factor of 3.6 converts m/s to km/h, so a stored 10 shows as 36.
-                        Add(new SetupDataSingle(value4, string.Format("{0}SpeedMapVelocity_{1}", array[i], text), 1, 3.6f), "");
-                        Add(new SetupDataSingle(value4, string.Format("{0}SpeedMapFactor_{1}", array[i], text), 1, 100f), "");
+                        Add(new SetupDataSingle(vehicleControlUnit, string.Format("{0}SpeedMapVelocity_{1}", maps[i], point), 1, 3.6f), "");
+                        Add(new SetupDataSingle(vehicleControlUnit, string.Format("{0}SpeedMapFactor_{1}", maps[i], point), 1, 100f), "");
                     }
                 }
-                string[] array2 = new string[]
+                string[] wheelPrefixes = new string[]
                 {
                     "WLF",
                     "WRF",
                     "WLB",
                     "WRB"
                 };
-                string[] array3 = new string[]
+                string[] wheelSections = new string[]
                 {
                     "WheelLF",
                     "WheelRF",
@@ -98,51 +98,51 @@ namespace RBRSM
                 // must keep the same wheel order.
                 for (int i = 0; i <= 3; i++)
                 {
-                    CBaseProxy value5 = m_carSetupProxy.getValue(array3[i]);
-                    Add(new SetupDataSingle(value5, "TopMountSlot", 0), array2[i]);
+                    CBaseProxy wheel = m_carSetupProxy.getValue(wheelSections[i]);
+                    Add(new SetupDataSingle(wheel, "TopMountSlot", 0), wheelPrefixes[i]);
                     // A factor of 1000 shows a stored length of 0.125 as 125.
-                    Add(new SetupDataSingle(value5, "SteeringRodLength", 5, 1000f), array2[i]);
-                    Add(new SetupDataSingle(value5, "StrutPlatformHeight", 5, 1000f), array2[i]);
+                    Add(new SetupDataSingle(wheel, "SteeringRodLength", 5, 1000f), wheelPrefixes[i]);
+                    Add(new SetupDataSingle(wheel, "StrutPlatformHeight", 5, 1000f), wheelPrefixes[i]);
                     // 57.29578 is degrees per radian, so a stored 0.01 rad shows as about 0.573.
-                    Add(new SetupDataSingle(value5, "WheelAxisInclination", 5, 57.29578f), array2[i]);
+                    Add(new SetupDataSingle(wheel, "WheelAxisInclination", 5, 57.29578f), wheelPrefixes[i]);
                 }
-                string[] array4 = new string[]
+                string[] springDamperPrefixes = new string[]
                 {
                     "SDLF",
                     "SDRF",
                     "SDLB",
                     "SDRB"
                 };
-                string[] array5 = new string[]
+                string[] springDamperSections = new string[]
                 {
                     "SpringDamperLF",
                     "SpringDamperRF",
                     "SpringDamperLB",
                     "SpringDamperRB"
                 };
-                // As with the wheels, array4 and array5 must stay in matching order.
+                // As with the wheels, the prefixes and the sections must stay in matching order.
                 for (int i = 0; i <= 3; i++)
                 {
-                    CBaseProxy value6 = m_carSetupProxy.getValue(array5[i]);
-                    Add(new SetupDataSingle(value6, "SpringLength", 3, 1000f), array4[i]);
+                    CBaseProxy springDamper = m_carSetupProxy.getValue(springDamperSections[i]);
+                    Add(new SetupDataSingle(springDamper, "SpringLength", 3, 1000f), springDamperPrefixes[i]);
                     // A factor of 0.001 shows a stored 50000 as 50.
-                    Add(new SetupDataSingle(value6, "SpringStiffness", 0, 0.001f), array4[i]);
-                    Add(new SetupDataSingle(value6, "HelperSpringLength", 3, 1000f), array4[i]);
-                    Add(new SetupDataSingle(value6, "HelperSpringStiffness", 0, 0.001f), array4[i]);
-                    Add(new SetupDataSingle(value6, "HelperSpringMinLength", 3, 1000f), array4[i]);
-                    Add(new SetupDataSingle(value6, "DampingBump", 3, 0.001f), array4[i]);
-                    Add(new SetupDataSingle(value6, "DampingRebound", 3, 0.001f), array4[i]);
-                    Add(new SetupDataSingle(value6, "BumpHighSpeedBreak", 2), array4[i]);
-                    Add(new SetupDataSingle(value6, "DampingBumpHighSpeed", 3, 0.001f), array4[i]);
+                    Add(new SetupDataSingle(springDamper, "SpringStiffness", 0, 0.001f), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "HelperSpringLength", 3, 1000f), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "HelperSpringStiffness", 0, 0.001f), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "HelperSpringMinLength", 3, 1000f), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "DampingBump", 3, 0.001f), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "DampingRebound", 3, 0.001f), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "BumpHighSpeedBreak", 2), springDamperPrefixes[i]);
+                    Add(new SetupDataSingle(springDamper, "DampingBumpHighSpeed", 3, 0.001f), springDamperPrefixes[i]);
                 }
-                string[] array6 = new string[]
+                string[] tyrePrefixes = new string[]
                 {
                     "TLF",
                     "TRF",
                     "TLB",
                     "TRB"
                 };
-                string[] array7 = new string[]
+                string[] tyreSections = new string[]
                 {
                     "TyreLF",
                     "TyreRF",
@@ -151,8 +151,8 @@ namespace RBRSM
                 };
                 for (int i = 0; i <= 3; i++)
                 {
-                    CBaseProxy value7 = m_carSetupProxy.getValue(array7[i]);
-                    Add(new SetupDataSingle(value7, "Pressure", 0, 0.001f), array6[i]);
+                    CBaseProxy tyre = m_carSetupProxy.getValue(tyreSections[i]);
+                    Add(new SetupDataSingle(tyre, "Pressure", 0, 0.001f), tyrePrefixes[i]);
                 }
                 result = true;
             }
