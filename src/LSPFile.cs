@@ -81,20 +81,20 @@ namespace RBRSM
 		public virtual bool ReadFile (string FilePath)
 		{
 			m_FilePath = FilePath;
-			bool blnErr;
-			string ex = "";
+			bool blnRead;
+			string errorText = "";
 			try {
-				blnErr = ReadValues ();
+				blnRead = ReadValues ();
 			} catch (Exception readError) {
-				ex = readError.ToString ();
+				errorText = readError.ToString ();
 				// Any exception is treated as a failed read and its full text is shown to the
 				// user.
-				blnErr = false;
+				blnRead = false;
 			}
-			if (!blnErr) {
-				MessageBox.Show (string.Format (I18n.Instance ().GetString ("unableToRead", "Unable to read '{0}'. {1}"), m_FilePath, ex), I18n.Instance ().GetString ("readFile", "Read File"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			if (!blnRead) {
+				MessageBox.Show (string.Format (I18n.Instance ().GetString ("unableToRead", "Unable to read '{0}'. {1}"), m_FilePath, errorText), I18n.Instance ().GetString ("readFile", "Read File"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
-			return blnErr;
+			return blnRead;
 		}
 		
 		public void CopyFrom (LSPFile lsp)

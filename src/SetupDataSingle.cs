@@ -31,12 +31,11 @@ namespace RBRSM
             }
             set
             {
-                int decimalPlaces = DecimalPlaces;
-                decimal num = Conversions.ToDecimal(value);
+                decimal newValue = Conversions.ToDecimal(value);
                 // With two decimal places the tolerance is 0.01; a smaller difference does not
                 // mark the item as changed.
-                decimal d = new decimal(1.0 / Math.Pow(10.0, decimalPlaces));
-                if (m_data == null || Math.Abs(m_data.getFloatValue() - Convert.ToSingle(num)) >= Convert.ToSingle(d))
+                decimal tolerance = new decimal(1.0 / Math.Pow(10.0, DecimalPlaces));
+                if (m_data == null || Math.Abs(m_data.getFloatValue() - Convert.ToSingle(newValue)) >= Convert.ToSingle(tolerance))
                 {
                     HasChanged = true;
                 }
@@ -44,7 +43,7 @@ namespace RBRSM
                 // below the tolerance.
                 if (HasChanged)
                 {
-                    m_data.setFloatValue(Convert.ToSingle(num));
+                    m_data.setFloatValue(Convert.ToSingle(newValue));
                 }
             }
         }

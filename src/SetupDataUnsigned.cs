@@ -26,14 +26,14 @@ namespace RBRSM
             }
             set
             {
-                uint num = Conversions.ToUInteger(value);
+                uint newValue = Conversions.ToUInteger(value);
                 // Any differing value marks the item changed; the flag is never cleared here.
-                if (m_data == null || m_data.getUnsignedValue() != num)
+                if (m_data == null || m_data.getUnsignedValue() != newValue)
                 {
                     HasChanged = true;
                 }
                 // The value is written even when it equals the current one.
-                m_data.setUnsignedValue(num);
+                m_data.setUnsignedValue(newValue);
             }
         }
     }
