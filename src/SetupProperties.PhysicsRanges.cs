@@ -460,7 +460,6 @@ namespace RBRSM
 				}
 			} catch (SystemException ex) {
 				ProjectData.SetProjectError(ex);
-				SystemException e = ex;
 				ProjectData.ClearProjectError();
 				// Ignore errors
 			}
@@ -494,7 +493,6 @@ namespace RBRSM
 				}
 			} catch (SystemException ex) {
 				ProjectData.SetProjectError(ex);
-				SystemException e = ex;
 				ProjectData.ClearProjectError();
 				// ignore errors
 			}

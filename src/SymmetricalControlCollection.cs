@@ -51,8 +51,8 @@ namespace RBRSM
             // well.
             if (ctlLeft is NumericUpDown)
             {
-                ((NumericUpDown)(object)ctlLeft).ValueChanged += new System.EventHandler(this.SymmetricalControlChanged);
-                ((NumericUpDown)(object)ctlRight).ValueChanged += new System.EventHandler(this.SymmetricalControlChanged);
+                ((NumericUpDown)ctlLeft).ValueChanged += new System.EventHandler(this.SymmetricalControlChanged);
+                ((NumericUpDown)ctlRight).ValueChanged += new System.EventHandler(this.SymmetricalControlChanged);
             }
         }
 
@@ -67,7 +67,7 @@ namespace RBRSM
                 if (ctl2 is NumericUpDown)
                 {
                     NumericUpDown udn1 = (NumericUpDown)sender;
-                    NumericUpDown udn2 = (NumericUpDown)(object)ctl2;
+                    NumericUpDown udn2 = (NumericUpDown)ctl2;
                     // The partner's range is widened first so setting Value cannot throw; a left
                     // value of 150 against a right Maximum of 100 raises that Maximum to 150.
                     if (decimal.Compare(udn2.Maximum, udn1.Value) < 0)

@@ -51,7 +51,7 @@ namespace RBRSM
         public object GetValue(string key, object dft)
         {
             object GetValue;
-            if ((UserSetting)this.Dictionary[key] is null)
+            if (this.Dictionary[key] is null)
             {
                 GetValue = dft;
             }
@@ -106,8 +106,7 @@ namespace RBRSM
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var e = ex;
-                MessageBox.Show(e.ToString(), I18n.Instance().GetString("writeUserSettings", "Write User Settings"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.ToString(), I18n.Instance().GetString("writeUserSettings", "Write User Settings"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -132,7 +131,6 @@ namespace RBRSM
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var e = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -155,8 +153,7 @@ namespace RBRSM
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var e = ex;
-                    MessageBox.Show(e.ToString(), I18n.Instance().GetString("readUserSettings", "Read User Settings"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(ex.ToString(), I18n.Instance().GetString("readUserSettings", "Read User Settings"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     ProjectData.ClearProjectError();
                 }
                 finally
