@@ -100,10 +100,10 @@ namespace RBRSM
                     else if (control is CheckBox)
                     {
                         var cb = (CheckBox)control;
-                        CarPhysics.Features[] secondaryFeatures = new CarPhysics.Features[1];
-                        CarPhysics.Features[] primaryFeatures = new CarPhysics.Features[1];
-                        this.GetFeatures(cb, ref primaryFeatures, ref secondaryFeatures);
-                        if (primaryFeatures[0] != default(CarPhysics.Features))
+                        CarPhysics.Features[] enabledBits = new CarPhysics.Features[1];
+                        CarPhysics.Features[] featureBits = new CarPhysics.Features[1];
+                        this.GetFeatures(cb, ref featureBits, ref enabledBits);
+                        if (featureBits[0] != default(CarPhysics.Features))
                         {
                             SetupData.Features features = default(SetupData.Features);
                             SetupData.Features featureMask = default(SetupData.Features);
@@ -142,10 +142,10 @@ namespace RBRSM
                     else if (control is CheckBox)
                     {
                         var cb = (CheckBox)control;
-                        CarPhysics.Features[] secondaryFeatures = new CarPhysics.Features[1];
-                        CarPhysics.Features[] primaryFeatures = new CarPhysics.Features[1];
-                        this.GetFeatures(cb, ref primaryFeatures, ref secondaryFeatures);
-                        if (primaryFeatures[0] != default(CarPhysics.Features))
+                        CarPhysics.Features[] enabledBits = new CarPhysics.Features[1];
+                        CarPhysics.Features[] featureBits = new CarPhysics.Features[1];
+                        this.GetFeatures(cb, ref featureBits, ref enabledBits);
+                        if (featureBits[0] != default(CarPhysics.Features))
                         {
                             SetupData.Features setupFeatures = default(SetupData.Features), features = default(SetupData.Features);
                             this.GetSetupFeatures(cb, ref setupFeatures, ref features);
@@ -341,9 +341,9 @@ namespace RBRSM
             uint minVal = 0;
             uint maxVal = 0;
             uint defVal = 0;
-            string right_min = "";
-            string right_max = "";
-            string right_def = "";
+            string minText = "";
+            string maxText = "";
+            string defaultText = "";
             if (!Information.IsNothing(m_CarPhysics))
             {
                 string name = TagString.GetValue(gb.Tag.ToString(), "Min", "");
@@ -371,15 +371,15 @@ namespace RBRSM
                     string radioText = TagString.GetValue(Conversions.ToString(cntrl.Tag), "Text", "");
                     if (radioValue == minVal)
                     {
-                        right_min = radioText;
+                        minText = radioText;
                     }
                     if (radioValue == maxVal)
                     {
-                        right_max = radioText;
+                        maxText = radioText;
                     }
                     if (radioValue == defVal)
                     {
-                        right_def = radioText;
+                        defaultText = radioText;
                     }
                     if (rb.Checked)
                     {
@@ -410,17 +410,17 @@ namespace RBRSM
                 }
             }
             string validateStr = "";
-            if (Operators.CompareString(right_min, "", false) != 0)
+            if (Operators.CompareString(minText, "", false) != 0)
             {
-                validateStr = validateStr + I18n.Instance().GetString("min", "Min:") + " " + I18n.Instance().GetString(right_min, right_min) + "  ";
+                validateStr = validateStr + I18n.Instance().GetString("min", "Min:") + " " + I18n.Instance().GetString(minText, minText) + "  ";
             }
-            if (Operators.CompareString(right_def, "", false) != 0)
+            if (Operators.CompareString(defaultText, "", false) != 0)
             {
-                validateStr = validateStr + I18n.Instance().GetString("default", "Default:") + " " + I18n.Instance().GetString(right_def, right_def) + "  ";
+                validateStr = validateStr + I18n.Instance().GetString("default", "Default:") + " " + I18n.Instance().GetString(defaultText, defaultText) + "  ";
             }
-            if (Operators.CompareString(right_max, "", false) != 0)
+            if (Operators.CompareString(maxText, "", false) != 0)
             {
-                validateStr = validateStr + I18n.Instance().GetString("max", "Max:") + " " + I18n.Instance().GetString(right_max, right_max) + "  ";
+                validateStr = validateStr + I18n.Instance().GetString("max", "Max:") + " " + I18n.Instance().GetString(maxText, maxText) + "  ";
             }
             toolTip.SetToolTip(gb, validateStr);
             return Operators.CompareString(validateText, "", false) == 0;
@@ -459,9 +459,9 @@ namespace RBRSM
         }
         private void UpdateBrakeBias()
         {
-            double num = Convert.ToDouble(decimal.Add(fldMaxBrakePressureFront.Value, fldMaxBrakePressureRear.Value));
-            tbBrakeBiasFront.Text = Strings.Format(Convert.ToDouble(fldMaxBrakePressureFront.Value) / num, "0.00");
-            tbBrakeBiasRear.Text = Strings.Format(Convert.ToDouble(fldMaxBrakePressureRear.Value) / num, "0.00");
+            double totalPressure = Convert.ToDouble(decimal.Add(fldMaxBrakePressureFront.Value, fldMaxBrakePressureRear.Value));
+            tbBrakeBiasFront.Text = Strings.Format(Convert.ToDouble(fldMaxBrakePressureFront.Value) / totalPressure, "0.00");
+            tbBrakeBiasRear.Text = Strings.Format(Convert.ToDouble(fldMaxBrakePressureRear.Value) / totalPressure, "0.00");
         }
         private string ValidateSingle(NumericUpDown nud)
         {

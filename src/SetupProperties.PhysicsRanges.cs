@@ -274,16 +274,16 @@ namespace RBRSM
 						GetFeatures(chk, ref featureBits, ref enabledBits);
 
 						if (featureBits[0] != 0) {
-							bool @checked = !(chk.Checked);
+							bool validated = !(chk.Checked);
 
 							for (i = enabledBits.GetUpperBound(0); i >= 0; i += -1) {
 								if (enabledBits[i] == featureBits[0]) {
-									@checked = true;
+									validated = true;
 									break;
 								}
 							}
 
-							if (!@checked) {
+							if (!validated) {
 								SetupData.Features setupValue = default(SetupData.Features);
 								SetupData.Features featureValue = default(SetupData.Features);
 
@@ -418,11 +418,11 @@ namespace RBRSM
 
 				// parse flags and check for existance of each associated control in sim/car features
 				if (Operators.CompareString(feature, "", false) != 0) {
-					string[] ss = feature.Split('|');
-					featureBits = new CarPhysics.Features[(ss.Length - 1) + 1];
+					string[] featureNames = feature.Split('|');
+					featureBits = new CarPhysics.Features[featureNames.Length];
 
-					for (i = 0; i <= ss.GetUpperBound(0); i++) {
-						CarPhysics.Features value = (CarPhysics.Features)Enum.Parse(typeof(CarPhysics.Features), ss[i]);
+					for (i = 0; i <= featureNames.GetUpperBound(0); i++) {
+						CarPhysics.Features value = (CarPhysics.Features)Enum.Parse(typeof(CarPhysics.Features), featureNames[i]);
 						featureBits[i] = value;
 					}
 				} else {
@@ -443,15 +443,15 @@ namespace RBRSM
 
 					// get available sim/feature bits
 					for (i = 0; i <= values.GetUpperBound(0); i++) {
-						uint s;
-						CarPhysics.Features bit = (CarPhysics.Features)Enum.Parse(typeof(CarPhysics.Features), Conversions.ToString((uint)values[i]));
+						uint supportedBits;
+						CarPhysics.Features bit = values[i];
 
 						if (maskBits != 0) {
-							s = (physicsFeatures & (uint)maskBits);
+							supportedBits = (physicsFeatures & (uint)maskBits);
 						} else {
-							s = (physicsFeatures & (uint)bit);
+							supportedBits = (physicsFeatures & (uint)bit);
 						}
-						if (bit != 0 && s == (uint)bit)
+						if (bit != 0 && supportedBits == (uint)bit)
 							// only use the feature bits in car physics supports
 							enabledBitsList.Add(bit);
 					}
