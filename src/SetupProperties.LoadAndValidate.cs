@@ -58,10 +58,10 @@ namespace RBRSM
                     {
                         Globals.SetWindowTheme(control.Handle, "", "");
                     }
-                    catch (global::System.Exception ex)
+                    catch (Exception ex)
                     {
-                        global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                        global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+                        ProjectData.SetProjectError(ex);
+                        ProjectData.ClearProjectError();
                     }
                 }
                 if (control.Name.StartsWith("fld"))
@@ -327,11 +327,11 @@ namespace RBRSM
                     }
                 }
             }
-            catch (global::System.Exception ex)
+            catch (Exception ex)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                ProjectData.SetProjectError(ex);
                 result = I18n.Instance().GetString("invalidInteger", "Invalid Integer");
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+                ProjectData.ClearProjectError();
             }
             return result;
         }
@@ -485,11 +485,11 @@ namespace RBRSM
                     }
                 }
             }
-            catch (global::System.Exception ex)
+            catch (Exception ex)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                ProjectData.SetProjectError(ex);
                 result = I18n.Instance().GetString("invalidFloat", "Invalid Float");
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+                ProjectData.ClearProjectError();
             }
             return result;
         }
@@ -515,11 +515,11 @@ namespace RBRSM
                     }
                 }
             }
-            catch (global::System.Exception ex)
+            catch (Exception ex)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                ProjectData.SetProjectError(ex);
                 result = I18n.Instance().GetString("invalidUnsigned", "Invalid Unsigned");
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+                ProjectData.ClearProjectError();
             }
             return result;
         }
