@@ -60,15 +60,15 @@ namespace RBRSM
                             if (KeyValue != null && linha.StartsWith(";") == false)
                             {
                                 // Key & Value
-                                string[] i = linha.Split('=');
+                                string[] pair = linha.Split('=');
                                 // A line with more than one '=' splits into three or more parts
                                 // and is dropped, so values cannot contain '='.
-                                if (i.Length == 2)
+                                if (pair.Length == 2)
                                 {
-                                    if (i[0].Trim().Length > 0)
+                                    if (pair[0].Trim().Length > 0)
                                     {
                                         // add key-value pair
-                                        KeyValue.Add(i[0].Trim(), i[1].Trim());
+                                        KeyValue.Add(pair[0].Trim(), pair[1].Trim());
                                     }
                                 }
                             }

@@ -24,10 +24,10 @@ namespace RBRSM
                 var loopTo = Conversions.ToInteger(Interaction.IIf(Information.IsArray(bits), Information.UBound(bits), (object)-1));
                 for (int i = 0; i <= loopTo; i++)
                 {
-                    string[] bits2 = bits[i].Split('=');
-                    if (bits2.Length == 2 && Operators.CompareString(bits2[0], Key, false) == 0)
+                    string[] pair = bits[i].Split('=');
+                    if (pair.Length == 2 && Operators.CompareString(pair[0], Key, false) == 0)
                     {
-                        GetValue = bits2[1];
+                        GetValue = pair[1];
                         return GetValue;
                     }
                 }
