@@ -98,8 +98,8 @@ namespace RBRSM
             fldMaxBrakePressureRear = Nud("fldMaxBrakePressureRear", g, 72, 58, 90, 0);
             Lbl(174, g, 166, 58, 36, "kPa");
             g = Fld(Ctl(new GroupBox(), "GroupBox23", g, 220, 12, 170, 74, "Brake Bias"));
-            Ro("tbBrakeBiasFront", g, 10, 16, 150);
-            Ro("tbBrakeBiasRear", g, 10, 46, 150);
+            ReadOnlyBox("tbBrakeBiasFront", g, 10, 16, 150);
+            ReadOnlyBox("tbBrakeBiasRear", g, 10, 46, 150);
 
             // The radio buttons must sit directly in this box, which stands for DropGearId.
             g = Fld(Ctl(new GroupBox(), "fldDropGearId", _pgeGeneral, 8, 464, 400, 52, "Drop Gear", "Min=fldDropGearIdMin;Max=fldDropGearIdMax"));
@@ -116,7 +116,7 @@ namespace RBRSM
             Lbl(165, g, 10, 84, 90, "Folder");
             tbPhysicsFolder = Ctl(new TextBox(), "tbPhysicsFolder", g, 104, 82, 296, 20);
             Lbl(166, g, 10, 114, 90, "Abbreviation");
-            Ro("tbPhysicsFolderAbbreviation", g, 104, 112, 296).TextAlign = HorizontalAlignment.Left;
+            ReadOnlyBox("tbPhysicsFolderAbbreviation", g, 104, 112, 296).TextAlign = HorizontalAlignment.Left;
             Lbl(169, g, 10, 140, 390, "Load the physics to check the values against the car's limits.");
             rbPhysicsLoaded = Ctl(new ClickRadioButton(), "rbPhysicsLoaded", _pgeGeneral, 842, 14, 110, 44, "Load Physics");
             rbPhysicsLoaded.Appearance = Appearance.Button;
@@ -131,7 +131,7 @@ namespace RBRSM
 
             // Geometry page: one block per corner, front corners above the rear ones.
             t = Tlp("TableLayoutPanel1", _pgeGeometry, 8, 8, new[] { 180, 90, 44, 24, 180, 90, 44 }, Rows("25*10 10 25*8"));
-            Queue<int> q = Q("96-100 175 176 177 101 102 103 95 106 194 104 215 75 85 108 109 110 188 111 189 112 190 107 181 86 89 209 221 105 184 80 223 114 125 178 126 179 127 180 220 225-227 185 224 228 229 234 117 198 118 199 119 200 232 233 78 121 230 231 235 239");
+            Queue<int> q = LabelNumbers("96-100 175 176 177 101 102 103 95 106 194 104 215 75 85 108 109 110 188 111 189 112 190 107 181 86 89 209 221 105 184 80 223 114 125 178 126 179 127 180 220 225-227 185 224 228 229 234 117 198 118 199 119 200 232 233 78 121 230 231 235 239");
             for (int c = 0; c < 4; c++)
             {
                 int x = c % 2 * 4, y = c / 2 * 11;
@@ -154,7 +154,7 @@ namespace RBRSM
                     if (c < 2 || p[1] != "Caster")
                     {
                         Lbl(q.Dequeue(), t, x, ++y, 1, p[1]);
-                        Ro(p[0].Replace("#", corner[c]), t, x + 1, y, 1);
+                        ReadOnlyBox(p[0].Replace("#", corner[c]), t, x + 1, y, 1);
                         Lbl(q.Dequeue(), t, x + 2, y, 1, p[2]);
                     }
                 }
@@ -163,7 +163,7 @@ namespace RBRSM
             // Springs and dampers page: a column per corner; the per-axle (_NGP) values span the
             // two front or the two rear columns; then the computed values again.
             t = Tlp("tblSpringsDampers", _pgeSpringsDampers, 8, 8, new[] { 196, 90, 46, 90, 46, 90, 46, 90, 46 }, Rows("25*9 8 25*6 8 25*5"));
-            q = Q("79 262 272 288 133 120 134 212 132 122 135 131 128 136 137 139 138 130 140 129 216 208 156 238 83 84 141 154 222 142 214 143 76 155 144 153 149 145 152 147 150 146 93 151 289 148 87 290 90 92 291 91 211 292 213 217 293 218 219 294-299 308-324");
+            q = LabelNumbers("79 262 272 288 133 120 134 212 132 122 135 131 128 136 137 139 138 130 140 129 216 208 156 238 83 84 141 154 222 142 214 143 76 155 144 153 149 145 152 147 150 146 93 151 289 148 87 290 90 92 291 91 211 292 213 217 293 218 219 294-299 308-324");
             for (int c = 0; c < 4; c++)
             {
                 Hdr(q.Dequeue(), t, 1 + 2 * c, 0, 2, cornerText[c]);
@@ -203,7 +203,7 @@ namespace RBRSM
                 {
                     if (c < 2 || p[1] != "Caster")
                     {
-                        Ro(p[0].Replace("#", corner[c]) + "2", t, 1 + 2 * c, r, 1);
+                        ReadOnlyBox(p[0].Replace("#", corner[c]) + "2", t, 1 + 2 * c, r, 1);
                         Lbl(q.Dequeue(), t, 2 + 2 * c, r, 1, p[2]);
                     }
                 }
@@ -217,7 +217,7 @@ namespace RBRSM
             string[] label = { "9-15 17-20 16 21-30 240 241", "487-497 476-486 237 236", "42-52 31-41 164 182", "64-74 53-63 183 88" };
             for (int m = 0; m < 4; m++)
             {
-                q = Q(label[m]);
+                q = LabelNumbers(label[m]);
                 for (int k = 0; k < 3; k++)
                 {
                     string kind = map[m] + new[] { "DiffThrottle", "DiffBrake", "SpeedMapFactor" }[k];
@@ -374,7 +374,7 @@ namespace RBRSM
         /// <summary>
         /// Creates a read-only TextBox for a computed value and stores it in its field.
         /// </summary>
-        private TextBox Ro(string name, Control parent, int x, int y, int w)
+        private TextBox ReadOnlyBox(string name, Control parent, int x, int y, int w)
         {
             TextBox tb = Fld(Ctl(new TextBox(), name, parent, x, y, w, 20));
             tb.ReadOnly = true;
@@ -423,7 +423,7 @@ namespace RBRSM
         /// <summary>
         /// Label numbers from a list such as "9-15 17": the range 9 to 15, then 17.
         /// </summary>
-        private static Queue<int> Q(string spec)
+        private static Queue<int> LabelNumbers(string spec)
         {
             Queue<int> q = new Queue<int>();
             foreach (string s in spec.Split(' '))
